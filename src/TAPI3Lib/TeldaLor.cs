@@ -38,6 +38,12 @@ namespace TAPI3Lib {
     }
     
     [ComImport]
+    [Guid("5EC5ACF2-9C02-11D0-8362-00AA003CCABD")]
+    [TypeIdentifier]
+    public interface ITCollection {
+    }
+    
+    [ComImport]
     [Guid("E6DDDDA5-A6D3-48FF-8737-D32FC4D95477")]
     [TypeIdentifier]
     public interface ITCollection2 : ITCollection, IEnumerable {
